@@ -6,12 +6,12 @@ public class ControlTurnos : MonoBehaviour {
   public GameObject objetoInactivo;
 
   /// <summary>
-  /// Enables the clicked character before disabling the previous one, so clicking the already
-  /// active character leaves it disabled.
+  /// Disables the previous character before enabling the clicked one, so clicking the already
+  /// active character keeps it in control.
   /// </summary>
   public virtual void Cambiar (GameObject personaje) {
-    ((ControlHorizontal)( personaje.GetComponent (typeof(ControlHorizontal)))).enabled = true;
     ((ControlHorizontal)( objetoInactivo.GetComponent (typeof(ControlHorizontal)))).enabled = false;
+    ((ControlHorizontal)( personaje.GetComponent (typeof(ControlHorizontal)))).enabled = true;
     objetoInactivo = personaje;
   }
 }
