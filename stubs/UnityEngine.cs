@@ -46,7 +46,7 @@ public class GameObject : Object {
   public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
   public Component GetComponent(Type t) => comps.FirstOrDefault(t.IsInstanceOfType);
   public static GameObject Find(string name) => Host.objects.FirstOrDefault(o => o.name == name);
-  // Reaches disabled components too; an IEnumerator runs as a coroutine.
+  // Disabled ones too; an IEnumerator runs as a coroutine.
   public void SendMessage(string m, object arg = null) {
     foreach (var c in comps.ToList())
       if (Host.Call(c, m, arg) is IEnumerator e) Host.Resume(new Host.Timer { b = (MonoBehaviour)c, co = e });

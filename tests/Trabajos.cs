@@ -14,20 +14,22 @@ public class Trabajos {
   [Fact] public void CargasYSalidas() {
     var p = Con<PresionarSprite>(); p.nivel = "NivelPerro"; Carga(p, "OnMouseUp", "NivelPerro");
     var c = Con<CargarNivelEspecifico>(); c.nivel = "NivelRaton"; Carga(c, "OnMouseUp", "NivelRaton");
-    Carga(Con<Reiniciar>(), "OnMouseUp", "NivelPerro");
     Carga(Con<CargarAlTocar>(), "OnTriggerEnter", "NivelMenuNiveles");
+    Carga(Con<Reiniciar>(), "OnMouseUp", "NivelPerro");
     Con<SalirConEscape>(); Input.keyDown = KeyCode.Escape; Step(.25f);
     Assert.Equal("N", ControlMenuNiveles.nivelSeleccionado); Assert.Equal("NivelMenuNiveles", Application.loadedLevelName);
     Enviar(Con<SalirDelJuego>(), "OnMouseUp"); Assert.True(Application.quitting);
   }
 
-  [Fact] public void CuentaAtrasYColisiones() {
-    var c = Con<ConteoRegresivo>(); var texto = c.gameObject.AddComponent<TextMesh>(); c.tiempoInicial = 75;
+  [Fact] public void CuentaAtrasColisionesYCarga() {
+    var texto = Con<TextMesh>(); texto.gameObject.AddComponent<nodestruir>();
+    var c = texto.gameObject.AddComponent<ConteoRegresivo>(); c.tiempoInicial = 75;
     var m = Con<ColisionesMosca>(); m.cr = c;
     Step(1); Assert.Equal("01:15", texto.text);
     Enviar(m, "OnCollisionEnter"); Step(1); Assert.Equal("01:04", texto.text);
-    c.tiempoInicial = 5; Enviar(m, "OnCollisionEnter"); Step(1);
-    Assert.Equal("NivelPerder", Application.loadedLevelName);
+    c.tiempoInicial = 5; Enviar(m, "OnCollisionEnter"); Step(2);
+    Assert.Equal("NivelPerder", Application.loadedLevelName); Assert.Equal(-6, c.tiempoInicial);
+    Assert.True(c); Assert.False(m);
     var b = Con<ColisionesMurcielago>(); b.vida = 3; Enviar(b, "OnCollisionStay"); Enviar(b, "OnCollisionStay");
     Assert.Equal(1, b.vida);
   }
@@ -73,11 +75,10 @@ public class Trabajos {
     Assert.Equal(67.5, t.eulerAngles.y, 3); Assert.Equal(14.036, t.eulerAngles.x, 3);
   }
 
-  [Fact] public void SpriteAlambreYNoDestruir() {
+  [Fact] public void SpriteYAlambre() {
     var c = Con<CambiarSpriteOtro>(); c.fondo = Con<SpriteRenderer>().gameObject; c.imagen = new Sprite();
     Enviar(c, "OnMouseUp"); Assert.Same(c.imagen, c.fondo.GetComponent<SpriteRenderer>().sprite);
     var w = Con<Wireframe>(); Enviar(w, "OnPreRender"); Assert.True(GL.wireframe);
     Enviar(w, "OnPostRender"); Assert.False(GL.wireframe);
-    var k = Con<nodestruir>(); Application.LoadLevel("x"); Assert.True(k); Assert.False(w);
   }
 }
