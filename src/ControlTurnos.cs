@@ -10,8 +10,8 @@ public class ControlTurnos : MonoBehaviour {
   /// active character keeps it in control.
   /// </summary>
   public virtual void Cambiar (GameObject personaje) {
-    ((ControlHorizontal)( objetoInactivo.GetComponent (typeof(ControlHorizontal)))).enabled = false;
-    ((ControlHorizontal)( personaje.GetComponent (typeof(ControlHorizontal)))).enabled = true;
+    objetoInactivo.GetComponent<ControlHorizontal> ().enabled = false;
+    personaje.GetComponent<ControlHorizontal> ().enabled = true;
     objetoInactivo = personaje;
   }
 }

@@ -6,7 +6,7 @@ public class Sapo : MonoBehaviour {
   public ControlNivelSerpiente cns;
 
   public virtual void Start () {
-    cns = ((ControlNivelSerpiente)( GameObject.Find ("ControlNivel").GetComponent (typeof(ControlNivelSerpiente))));
+    cns = GameObject.Find ("ControlNivel").GetComponent<ControlNivelSerpiente> ();
   }
 
   /// <summary>

@@ -43,8 +43,7 @@ public class GameObject : Object {
   public T AddComponent<T>() where T : Component, new() {
     var c = new T { gameObject = this }; comps.Add(c); Host.Call(c, "Awake"); return c;
   }
-  public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
-  public Component GetComponent(Type t) => comps.FirstOrDefault(t.IsInstanceOfType);
+  public T GetComponent<T>() => comps.OfType<T>().FirstOrDefault();
   public static GameObject Find(string name) => Host.objects.FirstOrDefault(o => o.name == name);
   // Disabled ones too; an IEnumerator runs as a coroutine.
   public void SendMessage(string m, object arg = null) {
