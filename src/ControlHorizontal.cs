@@ -15,17 +15,13 @@ public class ControlHorizontal : MonoBehaviour {
     mov = mov * Time.deltaTime;
     // The object named "Raton" moves vertically on the horizontal axis; everything else moves
     // along x.
+    var posicion = transform.position;
     if (this.gameObject.name == "Raton") {
-      var tempVar = transform.position.y + mov;
-      var tempVar2 = transform.position;
-      tempVar2.y = tempVar;
-      transform.position = tempVar2;
+      posicion.y += mov;
     } else {
-      var tempVar3 = transform.position.x + mov;
-      var tempVar4 = transform.position;
-      tempVar4.x = tempVar3;
-      transform.position = tempVar4;
+      posicion.x += mov;
     }
+    transform.position = posicion;
   }
 
   /// <summary>
