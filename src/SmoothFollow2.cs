@@ -16,7 +16,7 @@ public class SmoothFollow2 : MonoBehaviour {
   public float rotationDamping;
 
   // Use this for initialization
-  public SmoothFollow2 () : base() {
+  public SmoothFollow2 () {
     this.distance = 10f;
     this.height = 5f;
     this.heightDamping = 2f;
